@@ -1,0 +1,9 @@
+namespace OPOSSet
+{
+    /// <summary>
+    /// Declares no members; an instance carries no state or behaviour.
+    /// </summary>
+    class ClsLanguageControl
+    {
+    }
+}

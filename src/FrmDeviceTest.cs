@@ -943,14 +943,14 @@ namespace OPOSSet
         {
             try
             {
-                // For drawers whose service object name contains one of the listed fragments, a
-                // companion printer is also opened, claimed and enabled. It is held in pp, so
+                // For drawers whose service object name contains one of the listed fragments, in
+                // any case, a companion printer is also opened, claimed and enabled. It is held in pp, so
                 // closing the form closes it too. Returns false when no printer list comes back or
                 // an exception occurs. Otherwise returns true, including when no companion printer
                 // is needed.
                 ClsRegControl ClRC = new ClsRegControl();
                 String PrinterLDN = String.Empty;
-                if (di.ServiceObjectName.Contains("BRABETRA") || di.ServiceObjectName.Contains("VALVORIA") || di.ServiceObjectName.Contains("TP"))
+                if (di.ServiceObjectName.ToUpper().Contains("BRABETRA") || di.ServiceObjectName.ToUpper().Contains("VALVORIA") || di.ServiceObjectName.ToUpper().Contains("TP"))
                 {
                     btnCheckHealth.Text = "&CheckHealth Internal";
                     DeviceCollection printers = pe.GetDevices("PosPrinter");

@@ -35,7 +35,28 @@ namespace OPOSSet
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Application.Idle += new EventHandler(EnableFormsAfterDialog);
             Application.Run(new FrmMain());
+        }
+
+        /// <summary>
+        /// The dialogs end with Dispose. Mono enables the forms that a modal dialog disabled only
+        /// when the dialog is closed, so they are enabled here once no modal dialog is open.
+        /// </summary>
+        static void EnableFormsAfterDialog(object sender, EventArgs e)
+        {
+            foreach (Form Open in Application.OpenForms)
+            {
+                if (Open.Modal)
+                {
+                    return;
+                }
+            }
+
+            foreach (Form Open in Application.OpenForms)
+            {
+                Open.Enabled = true;
+            }
         }
     }
 }

@@ -200,9 +200,9 @@ namespace OPOSSet
             {
                 // Converting a bool gives 1 for checked and 0 for unchecked.
                 CASHDRAWER_CONFIG = Convert.ToString(Convert.ToInt32(cb_cUseCompulsory.Checked) ) + ";";
-                // VALVORIA names store the literal pin number (2 or 5). Other names store 0 for
-                // pin 2 and 1 for pin 5. SetCashDrawerSetting reads these codes back the same way.
-                if (DeviceName.Contains("VALVORIA"))
+                // VALVORIA names, in any case, store the literal pin number (2 or 5). Other names
+                // store 0 for pin 2 and 1 for pin 5. SetCashDrawerSetting reads these codes back the same way.
+                if (DeviceName.ToUpper().Contains("VALVORIA"))
                 { 
                     if( rb_cPinNo2.Checked )
                     {
@@ -428,7 +428,7 @@ namespace OPOSSet
                 // Any failure while parsing falls to the catch, including the empty string
                 // GetRegValues returns on error. That switches to the Default page.
                 cb_cUseCompulsory.Checked = Convert.ToBoolean(Convert.ToInt32(CONFIG[0]));
-                if (DeviceName.Contains("VALVORIA"))
+                if (DeviceName.ToUpper().Contains("VALVORIA"))
                 {
                     switch (CONFIG[1])
                     {
@@ -482,9 +482,9 @@ namespace OPOSSet
                 string[] PrnDeviceName = ObjRegCotrol.GetLocalManchineSubRegKeys(Program.REG_PATH_OPOS + "\\PosPrinter");
                 foreach (string sPrnDeviceName in PrnDeviceName)
                 {
-                    // Only subkeys containing "TP" are offered. If the key listing returns null,
+                    // Only subkeys containing "TP", in any case, are offered. If the key listing returns null,
                     // the foreach throws and the catch reports it.
-                    if( sPrnDeviceName.Contains("TP") && ( cb_PrnDevName.Items[0].ToString() != sPrnDeviceName ))
+                    if( sPrnDeviceName.ToUpper().Contains("TP") && ( cb_PrnDevName.Items[0].ToString() != sPrnDeviceName ))
                     {
                         cb_PrnDevName.Items.Add(sPrnDeviceName);
                     }
@@ -626,6 +626,7 @@ namespace OPOSSet
                         CommType = CommInfo[0];
                         SetConfigDefaultSetting(CommType);
                         Port = CommInfo[0] + CommInfo[2];
+                        IsPortExist(Port);
                         break;
                     case "USB":
                         CommType = CommInfo[0];

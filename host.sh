@@ -1,7 +1,7 @@
 # Sourced by test.sh and start.sh: installs what the build and Mono need when it is missing
 # (apt-get update first) and starts Xvfb when no display is set; leaving ends that Xvfb.
 missing=()
-command -v dotnet >/dev/null || { echo "The .NET SDK is needed: https://dot.net" >&2; exit 1; }
+command -v dotnet >/dev/null || { echo "The .NET SDK is needed" >&2; exit 1; }
 command -v mono >/dev/null || missing+=(mono-complete)
 command -v Xvfb >/dev/null || missing+=(xvfb)
 if [ ${#missing[@]} -gt 0 ]; then

@@ -19,16 +19,36 @@ namespace OPOSSet.Tests
 
             DeviceTest("POS Printer", "tp-100", "Printer1", Dialog =>
             {
-                Click(Dialog, "btn_pOpenDevice");
-                Click(Dialog, "btn_pClaimDevice");
-                Field<CheckBox>(Dialog, "cb_pDeviceEnabled").Checked = true;
-                Application.DoEvents();
+                OpenClaimEnable(Dialog, "p");
                 Field<TextBox>(Dialog, "txt_pPrintText").Text = "Hello";
                 Click(Dialog, "btn_pPrintNormal");
             });
 
             Assert.Contains("tp-100 Receipt: Hello" + Environment.NewLine, Output.ToString());
             Assert.Contains("Event: Paper Contained", Messages);
+        }
+
+        [Fact]
+        public void PrinterTransactionHoldsTheTextUntilItEndsAndABarcodeOfOtherDataIsRefused()
+        {
+            Install("POSPrinter", "tp-100", "Printer1");
+            string Held = null;
+
+            DeviceTest("POS Printer", "tp-100", "Printer1", Dialog =>
+            {
+                OpenClaimEnable(Dialog, "p");
+                Field<TextBox>(Dialog, "txt_pPrintText").Text = "Held";
+                Field<CheckBox>(Dialog, "cb_pTransaction").Checked = true;
+                Click(Dialog, "btn_pPrintNormal");
+                Held = Output.ToString();
+                Field<CheckBox>(Dialog, "cb_pTransaction").Checked = false;
+                Field<ComboBox>(Dialog, "cb_pBarcodeList").SelectedItem = "Upca";
+                Click(Dialog, "btn_pPrintBarcode");
+            });
+
+            Assert.DoesNotContain("Held", Held);
+            Assert.Contains("tp-100 Receipt: Held" + Environment.NewLine, Output.ToString());
+            Assert.Contains("btn_PrintBarcode_Click: \"Held\" cannot be encoded as Upca", Messages);
         }
 
         [Fact]
@@ -40,9 +60,7 @@ namespace OPOSSet.Tests
 
             DeviceTest("Cash Drawer", "valvoria-tp-cd", "Drawer1", Dialog =>
             {
-                Click(Dialog, "btn_cOpenDevice");
-                Click(Dialog, "btn_cClaimDevice");
-                Field<CheckBox>(Dialog, "cb_cDeviceEnabled").Checked = true;
+                OpenClaimEnable(Dialog, "c");
                 Click(Dialog, "btn_cOpenDrawerBoth");
                 Application.DoEvents();
                 PosPrinter Printer = Field<PosPrinter>(Dialog, "pp");
@@ -54,10 +72,10 @@ namespace OPOSSet.Tests
         }
 
         [Fact]
-        public void MsrPageFillsTheAccountAndNamesFromASwipe()
+        public void MsrPageReportsAnUnreadableSwipeAndFillsTheAccountAndNamesFromAGoodOne()
         {
             Install("MSR", "msr-100", "Reader1");
-            Console.SetIn(new StringReader("%B4111111111111111^DOE/JOHN^2512101?;4111111111111111=2512101?\n"));
+            Console.SetIn(new StringReader("4111111111111111\n%B4111111111111111^DOE/JOHN^2512101?;4111111111111111=2512101?\n"));
             string[] Card = null;
 
             DeviceTest("MSR", "msr-100", "Reader1", Dialog =>
@@ -75,6 +93,7 @@ namespace OPOSSet.Tests
                 Card = new[] { Account.Text, Field<TextBox>(Dialog, "txt_mExpirationDate").Text, Field<TextBox>(Dialog, "txt_mFirstName").Text, Field<TextBox>(Dialog, "txt_mSurname").Text, Field<TextBox>(Dialog, "txt_mTrack2").Text };
             });
 
+            Assert.Contains("mMsr_ErrorEvent: The swipe cannot be read", Messages);
             Assert.Equal(new[] { "4111111111111111", "2512", "JOHN", "DOE", "4111111111111111=2512101" }, Card);
         }
 
@@ -114,6 +133,17 @@ namespace OPOSSet.Tests
             Click(Main, "tsBtnDeviceTest");
 
             Assert.Equal(0, Page);
+        }
+
+        /// <summary>
+        /// Open, Claim and DeviceEnabled on the page whose control names carry Page ("p", "c").
+        /// </summary>
+        private static void OpenClaimEnable(FrmDeviceTest Dialog, string Page)
+        {
+            Click(Dialog, "btn_" + Page + "OpenDevice");
+            Click(Dialog, "btn_" + Page + "ClaimDevice");
+            Field<CheckBox>(Dialog, "cb_" + Page + "DeviceEnabled").Checked = true;
+            Application.DoEvents();
         }
 
         private void DeviceTest(string DeviceClass, string DeviceName, string LDN, Action<FrmDeviceTest> Use)

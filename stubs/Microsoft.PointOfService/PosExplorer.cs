@@ -17,12 +17,10 @@ namespace Microsoft.PointOfService
         /// </summary>
         private static readonly string[] Types = { "PosPrinter", "CashDrawer", "Msr", "LineDisplay" };
 
+        /// <summary>
+        /// The devices found by the last Refresh.
+        /// </summary>
         private readonly List<DeviceInfo> Devices = new List<DeviceInfo>();
-
-        public PosExplorer()
-        {
-            Refresh();
-        }
 
         public void Refresh()
         {

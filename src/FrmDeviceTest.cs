@@ -1325,6 +1325,7 @@ namespace OPOSSet
                     btn_lClaimDevice.Enabled = false;
                     btn_lReleaseDevice.Enabled = false;
                     lbl_lDeviceStatus.Text = "Device Disabled";
+                    EnableLineDisplayOperationBtn(false);
                 }
             }
             catch (Exception ex)

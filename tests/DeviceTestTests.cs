@@ -98,9 +98,10 @@ namespace OPOSSet.Tests
         }
 
         [Fact]
-        public void LineDisplayPageWritesTheTextAtRowTwoColumnFour()
+        public void LineDisplayPageWritesTheTextAtRowTwoColumnFourAndDisablesItsButtonsWhenDisabled()
         {
             new ClsOPOSControl().InstallOPOSDriver("LineDisplay", "ld-220", "Display1", "SERIAL", "1;9600,N,8,1");
+            bool DisplayTextEnabled = true;
 
             DeviceTest("Line Display", "ld-220", "Display1", Dialog =>
             {
@@ -109,8 +110,11 @@ namespace OPOSSet.Tests
                 Click(Dialog, "btn_lClaimDevice");
                 Field<TextBox>(Dialog, "txt_lDisplayText").Text = "Hello";
                 Click(Dialog, "btn_lDisplayTextAt");
+                Field<CheckBox>(Dialog, "cb_lDeviceEnabled").Checked = false;
+                DisplayTextEnabled = Field<Button>(Dialog, "btn_lDisplayText").Enabled;
             });
 
+            Assert.False(DisplayTextEnabled);
             string Row = Environment.NewLine + "ld-220: |";
             Assert.Contains(Row + "DisplayTextAt (2,4):|" + Row + new string(' ', 20) + "|" + Row + "    Hello           |", Output.ToString());
         }

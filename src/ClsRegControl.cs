@@ -82,7 +82,7 @@ namespace OPOSSet
         /// </summary>
         public string GetLocalMachineRegValue(string RegKey, string RegValueName)
         {
-            RegistryKey cReg;
+            RegistryKey cReg = null;
 
             try
             {
@@ -102,6 +102,11 @@ namespace OPOSSet
             {
                 return string.Empty;
             }
+            finally
+            {
+                if (cReg != null)
+                    cReg.Close();
+            }
         }
 
         /// <summary>
@@ -111,7 +116,7 @@ namespace OPOSSet
         /// </summary>
         public string[] GetLocalManchineSubRegKeys(string RegKey)
         {
-            RegistryKey cReg;
+            RegistryKey cReg = null;
 
             try
             {
@@ -124,11 +129,16 @@ namespace OPOSSet
             {
                 return null;
             }
+            finally
+            {
+                if (cReg != null)
+                    cReg.Close();
+            }
         }
 
         public string[] GetLocalManchineValueNames(string RegKey)
         {
-            RegistryKey cReg;
+            RegistryKey cReg = null;
 
             try
             {
@@ -141,6 +151,11 @@ namespace OPOSSet
             {
                 return null;
             }
+            finally
+            {
+                if (cReg != null)
+                    cReg.Close();
+            }
         }
 
         /// <summary>
@@ -149,7 +164,7 @@ namespace OPOSSet
         /// </summary>
         public Dictionary<string, string> GetLocalManchineRegValues(string RegKey, string DeviceName)
         {
-            RegistryKey         cReg;
+            RegistryKey         cReg = null;
             Dictionary<string, string> RtnDic;
             string[]            RegValueNames;
 
@@ -176,6 +191,11 @@ namespace OPOSSet
             {
                 return null;
             }
+            finally
+            {
+                if (cReg != null)
+                    cReg.Close();
+            }
         }
 
         /// <summary>
@@ -184,7 +204,7 @@ namespace OPOSSet
         /// </summary>
         public string[] GetParallelRegValues()
         {
-            RegistryKey         cReg;
+            RegistryKey         cReg = null;
             string[]            RegList;
             string[]            Temp;
             string[]            Value;
@@ -217,6 +237,11 @@ namespace OPOSSet
             {
                 return null;
             }
+            finally
+            {
+                if (cReg != null)
+                    cReg.Close();
+            }
         }
 
         /// <summary>
@@ -225,7 +250,7 @@ namespace OPOSSet
         /// </summary>
         public bool DeleteRegValue(string RegKey, string RegSubKey)
         {
-            RegistryKey cReg;
+            RegistryKey cReg = null;
 
             try
             {
@@ -240,6 +265,11 @@ namespace OPOSSet
             catch
             {
                 return false;
+            }
+            finally
+            {
+                if (cReg != null)
+                    cReg.Close();
             }
         }
 
@@ -277,6 +307,9 @@ namespace OPOSSet
             }
             finally
             {
+                if (cReg != null)
+                    cReg.Close();
+
                 cReg = null;
 
                 GC.Collect();
@@ -307,6 +340,9 @@ namespace OPOSSet
             }
             finally
             {
+                if (cReg != null)
+                    cReg.Close();
+
                 cReg = null;
 
                 GC.Collect();
@@ -349,6 +385,9 @@ namespace OPOSSet
             }
             finally
             {
+                if (cReg != null)
+                    cReg.Close();
+
                 cReg = null;
 
                 GC.Collect();
@@ -372,7 +411,9 @@ namespace OPOSSet
                     cReg.DeleteValue("InstallLocation");
                     cReg.DeleteValue("DisplayName");
                     cReg.DeleteValue("UninstallString");
-                    cReg.DeleteSubKey(RegKey);
+                    // The key itself is deleted from its parent, once this handle is closed.
+                    cReg.Close();
+                    Microsoft.Win32.Registry.LocalMachine.DeleteSubKey(RegKey);
                 }
 
                 return true;

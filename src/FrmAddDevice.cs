@@ -93,7 +93,8 @@ namespace OPOSSet
                                 }                                
                                 break;
                             case "ETHERNET":
-                                if (this.ipAddress.Text.Trim() == string.Empty || this.txt_IPPort.Text.Trim() == string.Empty)
+                                // A blank address control shows its dots alone.
+                                if (this.ipAddress.Text.Replace(".", "").Trim() == string.Empty || this.txt_IPPort.Text.Trim() == string.Empty)
                                 {
                                     System.Windows.Forms.MessageBox.Show("The lack of IP Infromation");
                                     return;
@@ -102,10 +103,17 @@ namespace OPOSSet
                         }
                         if (System.Windows.Forms.MessageBox.Show("Do you want install this OPOS driver?", "Confirm", System.Windows.Forms.MessageBoxButtons.YesNo) == DialogResult.Yes)
                         {
+                            // An empty setting means SetCommConfig has shown its error; nothing is
+                            // installed and the dialog stays open.
+                            string CommConfig = SetCommConfig();
+                            if (CommConfig == string.Empty)
+                            {
+                                break;
+                            }
                             ClsOPOSControl oPOSControl = new ClsOPOSControl();
                             // The class goes in without spaces, e.g. "POS Printer" becomes
                             // "POSPrinter".
-                            oPOSControl.InstallOPOSDriver(deviceClass.Replace(" ", ""), cb_DeviceName.SelectedItem.ToString(), txt_LDN.Text, cb_CommType.SelectedItem.ToString(), SetCommConfig());
+                            oPOSControl.InstallOPOSDriver(deviceClass.Replace(" ", ""), cb_DeviceName.SelectedItem.ToString(), txt_LDN.Text, cb_CommType.SelectedItem.ToString(), CommConfig);
                             oPOSControl = null;
                             // The caller reads OK only after a confirmed install. Cancel and
                             // errors leave the default result.
@@ -511,8 +519,8 @@ namespace OPOSSet
         }
 
         /// <summary>
-        /// Items are replaced only when at least one port is found. Otherwise the combo keeps
-        /// whatever it already held.
+        /// The combo is cleared first, so it holds only the ports found now; with none it stays
+        /// empty and SetNonEthernet warns that the port does not exist.
         /// </summary>
         private void SetPortList(bool IsSerialPort)
         {
@@ -525,10 +533,10 @@ namespace OPOSSet
                 else
                     PotrArray = OSInfo.GetAvailableParallelPort();
 
+                this.cb_Port.Items.Clear();
+
                 if (PotrArray != null && PotrArray.Length > 0)
                 {
-                    this.cb_Port.Items.Clear();
-
                     foreach (string s in PotrArray)
                     {
                         this.cb_Port.Items.Add(s);

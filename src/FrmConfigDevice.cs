@@ -459,6 +459,8 @@ namespace OPOSSet
                             rb_cPinNo2.Checked = true;
                             break;
                     }
+                    // Only a drawer that has stored its 3-pin status shows it checked.
+                    cb_3PinStatus.Checked = (CONFIG[5] == "1");
                     lbl_PrnDevNameTitle.Visible = false;
                     cb_PrnDevName.Visible = false;
                 }

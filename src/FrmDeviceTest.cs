@@ -375,14 +375,14 @@ namespace OPOSSet
         private void EnablePrinterCheckBox(Boolean IsEnable)
         {
             // Clearing Checked raises CheckedChanged only for boxes that were checked. Those
-            // handlers set DeviceEnabled false, set AsyncMode false and send TransactionPrint
-            // Normal. Release and Close call this first so those steps happen while the printer is
-            // still claimed.
+            // handlers send TransactionPrint Normal, set DeviceEnabled false and set AsyncMode
+            // false. Release and Close call this first so those steps happen while the printer is
+            // still claimed, and the transaction ends first, while the printer is still enabled.
+            cb_pTransaction.Checked = false;
             cb_pDeviceEnabled.Checked = false;
             cb_pDeviceEnabled.Enabled = IsEnable;
             cb_pAsync.Checked = false;
             cb_pAsync.Enabled = IsEnable;
-            cb_pTransaction.Checked = false;
             cb_pTransaction.Enabled = IsEnable;
         }
 
@@ -584,6 +584,8 @@ namespace OPOSSet
         /// <param name="e"></param>
         private void btn_OK_Click(object sender, EventArgs e)
         {
+            // Close raises FormClosing, which closes the devices; Dispose alone would not.
+            this.Close();
             this.Dispose();
         }
 
@@ -945,9 +947,9 @@ namespace OPOSSet
             {
                 // For drawers whose service object name contains one of the listed fragments, in
                 // any case, a companion printer is also opened, claimed and enabled. It is held in pp, so
-                // closing the form closes it too. Returns false when no printer list comes back or
-                // an exception occurs. Otherwise returns true, including when no companion printer
-                // is needed.
+                // closing the form closes it too. Returns false when no printer list comes back, no
+                // printer matches or an exception occurs. Otherwise returns true, including when no
+                // companion printer is needed.
                 ClsRegControl ClRC = new ClsRegControl();
                 String PrinterLDN = String.Empty;
                 if (di.ServiceObjectName.ToUpper().Contains("BRABETRA") || di.ServiceObjectName.ToUpper().Contains("VALVORIA") || di.ServiceObjectName.ToUpper().Contains("TP"))
@@ -963,6 +965,9 @@ namespace OPOSSet
                     // "PrnDeviceName" under a key built from REG_PATH_OPOS, the device class and
                     // this drawer's service object name.
                     PrinterLDN = ClRC.GetLocalMachineRegValue(Program.REG_PATH_OPOS + "\\" + DeviceClass + "\\" + di.ServiceObjectName, "PrnDeviceName");
+                    // di is left null when no printer matches, and then there is no companion
+                    // printer, as when no printer list comes back.
+                    di = null;
                     foreach (DeviceInfo rd in printers)
                     {
                         // This is a case-sensitive match on the service object name. The first
@@ -974,6 +979,9 @@ namespace OPOSSet
                             break;
                         }
                     }
+
+                    if (di == null)
+                        return false;
 
                     pp = (PosPrinter)pe.CreateInstance(di);
                     // The order is fixed by the POS device model: Open, then Claim with a 1000 ms
@@ -1302,15 +1310,17 @@ namespace OPOSSet
 
 
         /// <summary>
-        /// Unlike the other devices, the line display is enabled before it is claimed. Open enables
-        /// this box, checking it enables Claim, and unchecking it releases a held claim and
-        /// disables Claim and Release.
+        /// Unlike the other pages, this box is checked before Claim. Open enables this box,
+        /// checking it enables Claim, and unchecking it releases a held claim and disables Claim
+        /// and Release. The display itself, an exclusive device, is enabled only while claimed:
+        /// here once claimed, else by Claim.
         /// </summary>
         private void cb_lDeviceEnabled_CheckedChanged(object sender, EventArgs e)
         {
             try
             {
-                lDisplay.DeviceEnabled = cb_lDeviceEnabled.Checked;                
+                if (lDisplay.Claimed)
+                    lDisplay.DeviceEnabled = cb_lDeviceEnabled.Checked;                
 
                 if (cb_lDeviceEnabled.Checked)
                 {
@@ -1394,6 +1404,7 @@ namespace OPOSSet
             {
 
                 lDisplay.Claim(1000);
+                lDisplay.DeviceEnabled = cb_lDeviceEnabled.Checked;
                 btn_lClaimDevice.Enabled = false;
                 btn_lReleaseDevice.Enabled = true;
                 btn_lCloseDevice.Enabled = true;
@@ -1480,8 +1491,8 @@ namespace OPOSSet
             lDisplay.ClearText();
             // The caption at row 0, column 0 names the row and column used for the user's text on
             // the next line.
-            lDisplay.DisplayTextAt(0, 0, "DisplayTextAt (2,4):");
-            lDisplay.DisplayTextAt(2, 4, txt_lDisplayText.Text);
+            lDisplay.DisplayTextAt(0, 0, "DisplayTextAt (1,4):");
+            lDisplay.DisplayTextAt(1, 4, txt_lDisplayText.Text);
         }
 
         /// <summary>

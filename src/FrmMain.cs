@@ -32,33 +32,33 @@ namespace OPOSSet
         void RegOPOSComponent()
         {
             // Any failure is swallowed, so the form still opens when registration cannot be
-            // started.
+            // started. /s registers silently, without regsvr32's message box.
             try
             {
                 ProcessStartInfo prcInfo = new ProcessStartInfo();
                 prcInfo.FileName = Program.PATH_SYSTEM + "\\\\regsvr32";
-                prcInfo.Arguments = "oposposprinter.ocx";
+                prcInfo.Arguments = "/s oposposprinter.ocx";
                 prcInfo.ErrorDialog = false;
                 prcInfo.UseShellExecute = false;
-                Process.Start(prcInfo);
+                Process prcPrinter = Process.Start(prcInfo);
 
                 // The same ProcessStartInfo is reused; only the argument changes between the two
                 // runs.
                 prcInfo.FileName = Program.PATH_SYSTEM + "\\\\regsvr32";
-                prcInfo.Arguments = "oposcashdrawer.ocx";
+                prcInfo.Arguments = "/s oposcashdrawer.ocx";
                 prcInfo.ErrorDialog = false;
                 prcInfo.UseShellExecute = false;
-                Process.Start(prcInfo);
+                Process prcCashDrawer = Process.Start(prcInfo);
 
-                // Neither start above is awaited. This loop ends every process whose name starts
-                // with "regsvr32", including the two just started, whether or not they have
-                // finished.
-                foreach (Process prcKill in Process.GetProcesses())
+                // Each of the two registrations is awaited; only one of them that is still running
+                // after ten seconds is ended. No other process is touched.
+                foreach (Process prcKill in new Process[] { prcPrinter, prcCashDrawer })
                 {
-                    if (prcKill.ProcessName.StartsWith("regsvr32"))
+                    if (!prcKill.WaitForExit(10000))
                     {
                         prcKill.Kill();
                     }
+                    prcKill.Dispose();
                 }
             }
             catch { }
@@ -187,6 +187,7 @@ namespace OPOSSet
         {
             FrmAbout oAbout = new FrmAbout();
             oAbout.ShowDialog();
+            oAbout.Dispose();
             oAbout = null;
             GC.Collect();
         }
@@ -212,6 +213,7 @@ namespace OPOSSet
                 {
                     SetDeviceClass();
                 }
+                oFormAdd.Dispose();
             }
             catch (Exception Ex)
             {
@@ -242,7 +244,7 @@ namespace OPOSSet
                 }
                 else if ((this.lvOPOSList.SelectedItems[0] != null))
                 {
-                    AddLDN(this.tvDeviceList.SelectedNode.Text, this.lvOPOSList.SelectedItems[0].Text);
+                    AddLDN(this.tvDeviceList.SelectedNode.Text, GetSelectedListDevice());
                 }
             }
             catch (Exception Ex)
@@ -259,11 +261,11 @@ namespace OPOSSet
         {
             try
             {
-                if ((lvOPOSList.SelectedItems.Count > 0))
+                if ((lvOPOSList.SelectedItems.Count > 0) && this.tvDeviceList.SelectedNode.Parent == null)
                 {
-                    // When the list has a selected row, the tree node text, spaces included, is
-                    // passed as the class.
-                    DeleteDevice(tvDeviceList.SelectedNode.Text, lvOPOSList.SelectedItems[0].Text);
+                    // With a class selected in the tree and a row selected in the list, the tree
+                    // node text, spaces included, is passed as the class.
+                    DeleteDevice(tvDeviceList.SelectedNode.Text, GetSelectedListDevice());
                 }
                 else if ((this.tvDeviceList.SelectedNode.Parent != null))
                 {
@@ -355,7 +357,7 @@ namespace OPOSSet
             {
                 // With a class selected in the tree, the device comes from the list's selected
                 // row.
-                DeviceSetting(this.tvDeviceList.SelectedNode.Text, this.lvOPOSList.SelectedItems[0].Text);
+                DeviceSetting(this.tvDeviceList.SelectedNode.Text, GetSelectedListDevice());
             }
         }
 
@@ -380,6 +382,7 @@ namespace OPOSSet
                 {
                     SetDeviceClass();
                 }
+                oFormAdd.Dispose();
             }
             catch (Exception Ex)
             {
@@ -408,7 +411,7 @@ namespace OPOSSet
                 }
                 else if ((this.lvOPOSList.SelectedItems[0] != null))
                 {
-                    AddLDN(this.tvDeviceList.SelectedNode.Text, this.lvOPOSList.SelectedItems[0].Text);
+                    AddLDN(this.tvDeviceList.SelectedNode.Text, GetSelectedListDevice());
 
                 }
 
@@ -510,7 +513,7 @@ namespace OPOSSet
             }
             else if ((this.lvOPOSList.SelectedItems.Count > 0))
             {
-                DeviceSetting(this.tvDeviceList.SelectedNode.Text, this.lvOPOSList.SelectedItems[0].Text);
+                DeviceSetting(this.tvDeviceList.SelectedNode.Text, GetSelectedListDevice());
             }
         }
 
@@ -610,7 +613,7 @@ namespace OPOSSet
                 if (this.tvDeviceList.SelectedNode.Parent == null)
                 {
                     SelectedDeviceClass = this.tvDeviceList.SelectedNode.Text.Replace(" ", "");
-                    DeviceName = this.lvOPOSList.SelectedItems[0].Text;
+                    DeviceName = GetSelectedListDevice();
                 }
                 else
                 {
@@ -714,6 +717,7 @@ namespace OPOSSet
             {
                 FrmAddDevice oFrmDevice = new FrmAddDevice(this.tvDeviceList.SelectedNode.Text);
                 oFrmDevice.ShowDialog();
+                oFrmDevice.Dispose();
                 oFrmDevice = null;
                 // Unlike the menu and toolbar handlers, this reloads the tree whatever the dialog
                 // returned.
@@ -856,10 +860,11 @@ namespace OPOSSet
                     return;
                 }
 
-                // Class and device come from the tree's selected device node with spaces removed,
-                // so a device must be selected in the tree. A false result cancels the edit so the
-                // row keeps its old name.
-                if (!OPOSControl.RenameLDNRegValue(tvDeviceList.SelectedNode.Parent.Text.Replace(" ", "").Trim(), tvDeviceList.SelectedNode.Text.Replace(" ", "").Trim(), EditingLDNName, e.Label))
+                // Class and device come from the row's second column, "Class\Device", which holds
+                // them whether the tree has the device or its class selected. A false result or an
+                // error cancels the edit so the row keeps its old name.
+                string[] LDNDevice = this.lvOPOSList.Items[e.Item].SubItems[1].Text.Split('\\');
+                if (!OPOSControl.RenameLDNRegValue(LDNDevice[0], LDNDevice[1], EditingLDNName, e.Label))
                 {
                     e.CancelEdit = true;
                     return;
@@ -868,6 +873,7 @@ namespace OPOSSet
             catch (Exception Ex)
             {
                 MessageBox.Show(Ex.Message, "lvOPOSList_AfterLabelEdit");
+                e.CancelEdit = true;
             }
             finally
             {
@@ -917,6 +923,7 @@ namespace OPOSSet
                 {
                     this.SetListOfInstalledLDN();
                 }
+                oFrmLDN.Dispose();
                 oFrmLDN = null;
             }
             catch (Exception Ex)
@@ -973,6 +980,7 @@ namespace OPOSSet
                 // closes.
                 FrmConfigDevice oFrmSetting = new FrmConfigDevice(DeviceClass, DeviceName);
                 oFrmSetting.ShowDialog();
+                oFrmSetting.Dispose();
                 oFrmSetting = null;
             }
             catch (Exception Ex)
@@ -985,12 +993,28 @@ namespace OPOSSet
             }
         }
 
+        /// <summary>
+        /// The device of the list's selected row. A device row names it; an LDN row, listed for a
+        /// double-clicked device while the tree keeps its class selected, holds "Class\Device" in
+        /// its second column.
+        /// </summary>
+        private string GetSelectedListDevice()
+        {
+            if (this.tsBtnDelete.Text == "Delete LDN")
+            {
+                return this.lvOPOSList.SelectedItems[0].SubItems[1].Text.Split('\\')[1];
+            }
+
+            return this.lvOPOSList.SelectedItems[0].Text;
+        }
+
         private void DeviceTest(string DeviceClass, string LDN)
         {
             try
             {
                 FrmDeviceTest oFrmTest = new FrmDeviceTest(DeviceClass, LDN);
                 oFrmTest.ShowDialog();
+                oFrmTest.Dispose();
                 oFrmTest = null;
                 GC.Collect();
             }

@@ -43,6 +43,35 @@ namespace OPOSSet.Tests
         }
 
         [Fact]
+        public void AddDeviceInstallsNoLptPrinterWithoutAParallelPortNorADrawerWithoutItsPrinter()
+        {
+            Registry.LocalMachine.DeleteSubKeyTree("HARDWARE\\DEVICEMAP\\PARALLEL PORTS", false);
+            new ClsRegControl().SetRegValue(Program.REG_PATH_OPOS + "\\POSPrinter\\rp-100", "Description", "A printer that no drawer can use");
+            Start();
+
+            Select("POS Printer");
+            When<FrmAddDevice>(Dialog =>
+            {
+                Field<ComboBox>(Dialog, "cb_CommType").SelectedItem = "LPT";
+                Click(Dialog, "btnNext");
+                Click(Dialog, "btnCancel");
+            });
+            Click(Main, "tsBtnAddDevice");
+
+            Select("Cash Drawer");
+            When<FrmAddDevice>(Dialog =>
+            {
+                Click(Dialog, "btnNext");
+                Click(Dialog, "btnCancel");
+            });
+            Click(Main, "tsBtnAddDevice");
+
+            Assert.Contains("PORT ERROR: LPT Port is not exist", Messages);
+            Assert.Equal(new[] { "rp-100" }, new ClsRegControl().GetLocalManchineSubRegKeys(Program.REG_PATH_OPOS + "\\POSPrinter"));
+            Assert.Null(new ClsRegControl().GetLocalManchineSubRegKeys(Program.REG_PATH_OPOS + "\\CashDrawer"));
+        }
+
+        [Fact]
         public void SerialSettingsAreStoredInTheirRegistryEncodings()
         {
             ClsOPOSControl OPOSControl = new ClsOPOSControl();
@@ -115,6 +144,26 @@ namespace OPOSSet.Tests
 
             Assert.Equal(new[] { "True", "tp-100", "100", "200" }, Shown);
             Assert.Equal(new[] { "5", "150", "200", "tp-100" }, new[] { "PinNumber", "PulseOnTime", "PulseOffTime", "PrnDeviceName" }.Select(Name => RegValue("CashDrawer\\valvoria-tp-cd", Name)));
+        }
+
+        [Fact]
+        public void DeviceSettingShowsTheSaved3PinStatusOfADrawerWithoutAPrinter()
+        {
+            string[] Names = { "Compulsory", "PinNumber", "PulseOnTime", "PulseOffTime", "3PinStatus" };
+            int[] Values = { 0, 1, 100, 200, 1 };
+            for (int I = 0; I < Names.Length; I++)
+            {
+                new ClsRegControl().SetDWordLocalMachineRegValue(Program.REG_PATH_OPOS + "\\CashDrawer\\cd-330", Names[I], Values[I]);
+            }
+            bool Shown = false;
+
+            DeviceSetting("Cash Drawer", "cd-330", Dialog =>
+            {
+                Shown = Field<CheckBox>(Dialog, "cb_3PinStatus").Checked;
+                Click(Dialog, "btnCancel");
+            });
+
+            Assert.True(Shown);
         }
 
         private void AddEthernetPrinter(string LDN)

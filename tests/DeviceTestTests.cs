@@ -29,7 +29,7 @@ namespace OPOSSet.Tests
         }
 
         [Fact]
-        public void PrinterTransactionHoldsTheTextUntilItEndsAndABarcodeOfOtherDataIsRefused()
+        public void PrinterTransactionHoldsTheTextUntilReleaseEndsItAndABarcodeOfOtherDataIsRefused()
         {
             Install("POSPrinter", "tp-100", "Printer1");
             string Held = null;
@@ -38,12 +38,12 @@ namespace OPOSSet.Tests
             {
                 OpenClaimEnable(Dialog, "p");
                 Field<TextBox>(Dialog, "txt_pPrintText").Text = "Held";
+                Field<ComboBox>(Dialog, "cb_pBarcodeList").SelectedItem = "Upca";
+                Click(Dialog, "btn_pPrintBarcode");
                 Field<CheckBox>(Dialog, "cb_pTransaction").Checked = true;
                 Click(Dialog, "btn_pPrintNormal");
                 Held = Output.ToString();
-                Field<CheckBox>(Dialog, "cb_pTransaction").Checked = false;
-                Field<ComboBox>(Dialog, "cb_pBarcodeList").SelectedItem = "Upca";
-                Click(Dialog, "btn_pPrintBarcode");
+                Click(Dialog, "btn_pReleaseDevice");
             });
 
             Assert.DoesNotContain("Held", Held);
@@ -98,7 +98,7 @@ namespace OPOSSet.Tests
         }
 
         [Fact]
-        public void LineDisplayPageWritesTheTextAtRowTwoColumnFourAndDisablesItsButtonsWhenDisabled()
+        public void LineDisplayPageWritesTheTextAtRowOneColumnFourAndDisablesItsButtonsWhenDisabled()
         {
             new ClsOPOSControl().InstallOPOSDriver("LineDisplay", "ld-220", "Display1", "SERIAL", "1;9600,N,8,1");
             bool DisplayTextEnabled = true;
@@ -116,7 +116,7 @@ namespace OPOSSet.Tests
 
             Assert.False(DisplayTextEnabled);
             string Row = Environment.NewLine + "ld-220: |";
-            Assert.Contains(Row + "DisplayTextAt (2,4):|" + Row + new string(' ', 20) + "|" + Row + "    Hello           |", Output.ToString());
+            Assert.Contains(Row + "DisplayTextAt (1,4):|" + Row + "    Hello           |", Output.ToString());
         }
 
         [Fact]

@@ -37,7 +37,7 @@ namespace OPOSSet.Tests
         }
 
         [Fact]
-        public void AClassListsItsDevicesWithDescriptionAndADoubleClickedDeviceItsLdns()
+        public void AClassListsItsDevicesWithDescriptionAndADoubleClickedDeviceItsLdnsWhichAddAndRenameLdnsOfThatDevice()
         {
             Install("POSPrinter", "tp-100", "Printer1");
             new ClsOPOSControl().CreateLDNRegValue("POSPrinter", "tp-100", "Printer2");
@@ -51,6 +51,15 @@ namespace OPOSSet.Tests
             typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field<ListView>(Main, "lvOPOSList"), new object[] { new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0) });
             Assert.Equal(new[] { "Printer1", "Printer2" }, Rows().OrderBy(Name => Name));
             Assert.Equal(new[] { "POSPrinter\\tp-100", "POSPrinter\\tp-100" }, Rows(1));
+
+            SelectRow("Printer1");
+            AddLdn("Printer3");
+            Assert.Equal("tp-100", RegValue("POSPrinter", "Printer3"));
+            Assert.Equal(new[] { "Printer1", "Printer2", "Printer3" }, Rows().OrderBy(Name => Name));
+
+            RenameLdn("Printer3", "Back");
+            Assert.Equal(new[] { "Back", "Printer1", "Printer2" }, LdnNames("POSPrinter"));
+            Assert.Equal("tp-100", RegValue("POSPrinter", "Back"));
         }
 
         [Fact]

@@ -1,4 +1,4 @@
-// Stand-in for POS for .NET's LineDisplay (Microsoft.PointOfService): a text screen of 4 rows of
+// Stand-in for POS for .NET's LineDisplay (Microsoft.PointOfService): a text screen of 2 rows of
 // 20 columns, printed to standard output after each change.
 using System;
 using System.Text;
@@ -7,7 +7,7 @@ namespace Microsoft.PointOfService
 {
     public class LineDisplay : PosCommon
     {
-        private const int Rows = 4;
+        private const int Rows = 2;
         private const int Columns = 20;
 
         private readonly char[,] Screen = new char[Rows, Columns];

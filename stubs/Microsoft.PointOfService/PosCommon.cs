@@ -39,12 +39,16 @@ namespace Microsoft.PointOfService
 
         public bool Claimed { get; private set; }
 
+        /// <summary>
+        /// Every device here is an exclusive-use one: it is enabled or disabled only while claimed.
+        /// </summary>
         public virtual bool DeviceEnabled
         {
             get { return Enabled; }
             set
             {
                 Require(Opened, "The device is not open");
+                Require(Claimed, "The device is not claimed");
                 Enabled = value;
             }
         }

@@ -87,7 +87,7 @@ namespace Microsoft.PointOfService
         /// </summary>
         public void TransactionPrint(PrinterStation Station, PrinterTransactionControl Control)
         {
-            Require(Claimed, "The device is not claimed");
+            RequireReady();
             InTransaction = Control == PrinterTransactionControl.Transaction;
 
             if (!InTransaction && TransactionData.Length > 0)

@@ -64,7 +64,7 @@ namespace OPOSSet
             {
                 cReg = new ClsRegControl();
 
-                string[] ExistDeviceList = cReg.GetLocalManchineSubRegKeys(Program.REG_PATH_OPOS + "\\" + deviceClass + "\\" + deviceName);
+                string[] ExistDeviceList = cReg.GetLocalMachineSubRegKeys(Program.REG_PATH_OPOS + "\\" + deviceClass + "\\" + deviceName);
 
                 if (ExistDeviceList == null)
                 {
@@ -325,7 +325,7 @@ namespace OPOSSet
                 {
                     DuplicateCount = DuplicateCount + 1;
 
-                    KeyList = cReg.GetLocalManchineSubRegKeys(OPOSDeviceRegKey);
+                    KeyList = cReg.GetLocalMachineSubRegKeys(OPOSDeviceRegKey);
 
                     // A null list means the key could not be opened, which is taken to mean the
                     // name is free.
@@ -426,11 +426,11 @@ namespace OPOSSet
             {
                 if (LDN != string.Empty && LDN.Trim() != "")
                 {
-                    cReg.DeleteSubKeyByName(Program.REG_PATH_OPOS + "\\" + deviceClass.Replace(" ", ""), LDN);
+                    cReg.DeleteValueByName(Program.REG_PATH_OPOS + "\\" + deviceClass.Replace(" ", ""), LDN);
                 }
                 else
                 {
-                    cReg.DeleteSubKeyByValue(Program.REG_PATH_OPOS + "\\" + deviceClass.Replace(" ", ""), deviceName);
+                    cReg.DeleteValueByData(Program.REG_PATH_OPOS + "\\" + deviceClass.Replace(" ", ""), deviceName);
                 }
             }
             catch (Exception ex)
@@ -478,7 +478,7 @@ namespace OPOSSet
 
             try
             {
-                KeyList = cReg.GetLocalManchineValueNames(Program.REG_PATH_OPOS + "\\" + deviceClass);
+                KeyList = cReg.GetLocalMachineValueNames(Program.REG_PATH_OPOS + "\\" + deviceClass);
 
                 if (KeyList != null && KeyList.Length > 0)
                 {

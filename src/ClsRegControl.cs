@@ -114,7 +114,7 @@ namespace OPOSSet
         /// array. Callers rely on this difference to tell whether a key exists. The key is opened
         /// writable, so a read-only account also gets null.
         /// </summary>
-        public string[] GetLocalManchineSubRegKeys(string RegKey)
+        public string[] GetLocalMachineSubRegKeys(string RegKey)
         {
             RegistryKey cReg = null;
 
@@ -136,7 +136,7 @@ namespace OPOSSet
             }
         }
 
-        public string[] GetLocalManchineValueNames(string RegKey)
+        public string[] GetLocalMachineValueNames(string RegKey)
         {
             RegistryKey cReg = null;
 
@@ -162,7 +162,7 @@ namespace OPOSSet
         /// Collects the value names whose data equals DeviceName, for example every LDN pointing at
         /// one device key.
         /// </summary>
-        public Dictionary<string, string> GetLocalManchineRegValues(string RegKey, string DeviceName)
+        public Dictionary<string, string> GetLocalMachineRegValues(string RegKey, string DeviceName)
         {
             RegistryKey         cReg = null;
             Dictionary<string, string> RtnDic;
@@ -284,7 +284,7 @@ namespace OPOSSet
 
             try
             {
-                KeyValues = GetLocalManchineSubRegKeys(RegKey);
+                KeyValues = GetLocalMachineSubRegKeys(RegKey);
 
                 cReg = cReg.OpenSubKey(RegKey, true);
 
@@ -317,9 +317,9 @@ namespace OPOSSet
         }
 
         /// <summary>
-        /// Deletes a value, not a subkey. A missing value throws, which returns false.
+        /// A missing value throws, which returns false.
         /// </summary>
-        public bool DeleteSubKeyByName(string RegKey, string SubRegKeyName)
+        public bool DeleteValueByName(string RegKey, string RegValueName)
         {
             RegistryKey cReg = Microsoft.Win32.Registry.LocalMachine;
 
@@ -329,7 +329,7 @@ namespace OPOSSet
 
                 if (cReg != null)
                 {
-                    cReg.DeleteValue(SubRegKeyName);
+                    cReg.DeleteValue(RegValueName);
                 }
 
                 return true;
@@ -353,14 +353,14 @@ namespace OPOSSet
         /// Removes every value whose data equals RegValue. The unnamed default value is skipped by
         /// the blank-name check.
         /// </summary>
-        public bool DeleteSubKeyByValue(string RegKey, string RegValue)
+        public bool DeleteValueByData(string RegKey, string RegValue)
         {
             RegistryKey cReg = Microsoft.Win32.Registry.LocalMachine;
             string[] KeyValues;
 
             try
             {
-                KeyValues = GetLocalManchineValueNames(RegKey);
+                KeyValues = GetLocalMachineValueNames(RegKey);
 
                 cReg = cReg.OpenSubKey(RegKey, true);
 

@@ -327,7 +327,7 @@ namespace OPOSSet
                         SetNonEthernet(cb_CommType.SelectedItem.ToString(), true);
                         break;
                     case "ETHERNET":
-                        SetEhternet(true);
+                        SetEthernet(true);
                         break;
                     case "VALVORIA":
                         // The printer list must be filled before it is shown and enabled.
@@ -361,7 +361,7 @@ namespace OPOSSet
         {
             if (IsShow)
             {
-                SetEhternet(false);
+                SetEthernet(false);
                 SetInstalledELLIX(false);
             }
 
@@ -431,7 +431,7 @@ namespace OPOSSet
 
         }
 
-        private void SetEhternet(bool IsShow)
+        private void SetEthernet(bool IsShow)
         {
 
             if (IsShow)
@@ -451,7 +451,7 @@ namespace OPOSSet
             if (IsShow)
             {
                 SetNonEthernet("", false);
-                SetEhternet(false);
+                SetEthernet(false);
             }
             this.lbl_PrnDevNameTitle.Visible = IsShow;
             this.cb_PrnDevName.Visible = IsShow;
@@ -527,17 +527,17 @@ namespace OPOSSet
             ClsOSInfo OSInfo = new ClsOSInfo();
             try
             {
-                string[] PotrArray;
+                string[] PortArray;
                 if (IsSerialPort)
-                    PotrArray = OSInfo.GetAvailableSerialPort();
+                    PortArray = OSInfo.GetAvailableSerialPort();
                 else
-                    PotrArray = OSInfo.GetAvailableParallelPort();
+                    PortArray = OSInfo.GetAvailableParallelPort();
 
                 this.cb_Port.Items.Clear();
 
-                if (PotrArray != null && PotrArray.Length > 0)
+                if (PortArray != null && PortArray.Length > 0)
                 {
-                    foreach (string s in PotrArray)
+                    foreach (string s in PortArray)
                     {
                         this.cb_Port.Items.Add(s);
                     }
@@ -556,12 +556,12 @@ namespace OPOSSet
         private void SetInstalledELLIXPrinterList()
         {
             ClsRegControl RegControl = new ClsRegControl();
-            string[] localManchineSubRegKeys;
+            string[] printerKeys;
             try
             {
-                localManchineSubRegKeys = RegControl.GetLocalManchineSubRegKeys(Program.REG_PATH_OPOS + Path.DirectorySeparatorChar + "PosPrinter");
+                printerKeys = RegControl.GetLocalMachineSubRegKeys(Program.REG_PATH_OPOS + Path.DirectorySeparatorChar + "PosPrinter");
                 cb_PrnDevName.Items.Clear();
-                foreach (string s in localManchineSubRegKeys)
+                foreach (string s in printerKeys)
                 {
                     if (s.Contains(cb_CommType.SelectedItem.ToString()) || s.ToUpper().Contains("TP"))
                         cb_PrnDevName.Items.Add(s);

@@ -417,7 +417,7 @@ namespace OPOSSet
         {
             IsCommExist(CommType);
             SetNonEthernet(CommType, true);
-            SetEhternet(false);
+            SetEthernet(false);
         }
 
         private void SetCashDrawerSetting(string ConfigInfo)
@@ -478,10 +478,10 @@ namespace OPOSSet
 
         private void SetInstalledBRABETRAPrinterList()
         {
-            ClsRegControl ObjRegCotrol = new ClsRegControl();
+            ClsRegControl ObjRegControl = new ClsRegControl();
             try
             {
-                string[] PrnDeviceName = ObjRegCotrol.GetLocalManchineSubRegKeys(Program.REG_PATH_OPOS + "\\PosPrinter");
+                string[] PrnDeviceName = ObjRegControl.GetLocalMachineSubRegKeys(Program.REG_PATH_OPOS + "\\PosPrinter");
                 foreach (string sPrnDeviceName in PrnDeviceName)
                 {
                     // Only subkeys containing "TP", in any case, are offered. If the key listing returns null,
@@ -527,7 +527,7 @@ namespace OPOSSet
                                 break;
                             case "ETHERNET":
                                 SetNonEthernet(string.Empty, false);
-                                SetEhternet(true);
+                                SetEthernet(true);
                                 IsCommExist(COMM_CONFIG[0]);
                                 // IsCommExist fires cb_CommType_SelectedIndexChanged, which
                                 // toggles visibility again. The address is filled in after that,
@@ -758,7 +758,7 @@ namespace OPOSSet
         {
             gb_CommSetting.Visible = true ;
             // SERIAL and LPT reload their own port lists before resetting the fields. ETHERNET
-            // hides the serial fields through SetEhternet.
+            // hides the serial fields through SetEthernet.
             switch (cb_CommType.SelectedItem.ToString())
             {
                 case "SERIAL":
@@ -773,7 +773,7 @@ namespace OPOSSet
                     SetNonEthernet(cb_CommType.SelectedItem.ToString(), true);
                     break;
                 case "ETHERNET":
-                    SetEhternet(true);
+                    SetEthernet(true);
                     break;
                 default:
                     gb_CommSetting.Visible = false;
@@ -789,7 +789,7 @@ namespace OPOSSet
         {
             if (IsShow)
             {
-                SetEhternet(false);
+                SetEthernet(false);
             }
             lbl_Port.Visible = IsShow;
             lbl_Baudrate.Visible = IsShow;
@@ -831,7 +831,7 @@ namespace OPOSSet
             cb_Stopbit.SelectedIndex = 0;
         }
 
-        private void SetEhternet(bool IsShow)
+        private void SetEthernet(bool IsShow)
         {
             if (IsShow)
             {

@@ -950,8 +950,8 @@ namespace OPOSSet
                 // closing the form closes it too. Returns false when no printer list comes back, no
                 // printer matches or an exception occurs. Otherwise returns true, including when no
                 // companion printer is needed.
-                ClsRegControl ClRC = new ClsRegControl();
-                String PrinterLDN = String.Empty;
+                ClsRegControl RegControl = new ClsRegControl();
+                String PrinterDeviceName = String.Empty;
                 if (di.ServiceObjectName.ToUpper().Contains("BRABETRA") || di.ServiceObjectName.ToUpper().Contains("VALVORIA") || di.ServiceObjectName.ToUpper().Contains("TP"))
                 {
                     btnCheckHealth.Text = "&CheckHealth Internal";
@@ -964,7 +964,7 @@ namespace OPOSSet
                     // The printer is chosen by service object name, read from the value
                     // "PrnDeviceName" under a key built from REG_PATH_OPOS, the device class and
                     // this drawer's service object name.
-                    PrinterLDN = ClRC.GetLocalMachineRegValue(Program.REG_PATH_OPOS + "\\" + DeviceClass + "\\" + di.ServiceObjectName, "PrnDeviceName");
+                    PrinterDeviceName = RegControl.GetLocalMachineRegValue(Program.REG_PATH_OPOS + "\\" + DeviceClass + "\\" + di.ServiceObjectName, "PrnDeviceName");
                     // di is left null when no printer matches, and then there is no companion
                     // printer, as when no printer list comes back.
                     di = null;
@@ -973,7 +973,7 @@ namespace OPOSSet
                         // This is a case-sensitive match on the service object name. The first
                         // matching printer's first logical name is used, and printers with no
                         // logical name are skipped.
-                        if ((rd.ServiceObjectName.CompareTo(PrinterLDN) == 0) && rd.LogicalNames.Length > 0)
+                        if ((rd.ServiceObjectName.CompareTo(PrinterDeviceName) == 0) && rd.LogicalNames.Length > 0)
                         {
                             di = pe.GetDevice("PosPrinter", rd.LogicalNames[0]);
                             break;
@@ -1239,7 +1239,7 @@ namespace OPOSSet
         /// <returns></returns>
         private string ByteArrayToString(byte[] Data)
         {
-            String hexDigits = String.Empty;
+            String DataText = String.Empty;
             try
             { 
                 // Each byte becomes the character with the same code, with no hex formatting, so
@@ -1247,14 +1247,14 @@ namespace OPOSSet
                 // try, shows the message and gives "".
                 foreach (byte b in Data)
                 {
-                    hexDigits = hexDigits + Convert.ToChar(b).ToString();
+                    DataText = DataText + Convert.ToChar(b).ToString();
                 }
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "ByteArrayToString");
             }
-            return hexDigits;
+            return DataText;
          }
 
         /// <summary>

@@ -54,7 +54,7 @@ namespace OPOSSet
             this.tsmAddDeivce = new System.Windows.Forms.ToolStripMenuItem();
             this.CmsLDNMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.tsmDeleteDevice = new System.Windows.Forms.ToolStripMenuItem();
-            this.tsBtnDeviceSetting = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmDeviceSetting = new System.Windows.Forms.ToolStripMenuItem();
             this.tssTemp2 = new System.Windows.Forms.ToolStripSeparator();
             this.tsmAddLDN = new System.Windows.Forms.ToolStripMenuItem();
             this.CmsLDNSubMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -379,7 +379,7 @@ namespace OPOSSet
             // 
             this.CmsLDNMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsmDeleteDevice,
-            this.tsBtnDeviceSetting,
+            this.tsmDeviceSetting,
             this.tssTemp2,
             this.tsmAddLDN});
             this.CmsLDNMenu.Name = "contextMenuStrip1";
@@ -392,12 +392,12 @@ namespace OPOSSet
             this.tsmDeleteDevice.Text = "Delete Device";
             this.tsmDeleteDevice.Click += new System.EventHandler(this.tsmDeleteDevice_Click);
             // 
-            // tsBtnDeviceSetting
+            // tsmDeviceSetting
             // 
-            this.tsBtnDeviceSetting.Name = "tsBtnDeviceSetting";
-            this.tsBtnDeviceSetting.Size = new System.Drawing.Size(150, 22);
-            this.tsBtnDeviceSetting.Text = "Device Config";
-            this.tsBtnDeviceSetting.Click += new System.EventHandler(this.tsBtnDeviceSetting_Click);
+            this.tsmDeviceSetting.Name = "tsmDeviceSetting";
+            this.tsmDeviceSetting.Size = new System.Drawing.Size(150, 22);
+            this.tsmDeviceSetting.Text = "Device Config";
+            this.tsmDeviceSetting.Click += new System.EventHandler(this.tsmDeviceSetting_Click);
             // 
             // tssTemp2
             // 
@@ -507,7 +507,7 @@ namespace OPOSSet
         private System.Windows.Forms.ContextMenuStrip CmsLDNSubMenu;
         private System.Windows.Forms.ToolStripMenuItem tsmDeleteLDN;
         private System.Windows.Forms.ToolStripMenuItem tsmRenameLDN;
-        private System.Windows.Forms.ToolStripMenuItem tsBtnDeviceSetting;
+        private System.Windows.Forms.ToolStripMenuItem tsmDeviceSetting;
         private System.Windows.Forms.ToolStripSeparator tss4;
         private System.Windows.Forms.ToolStripMenuItem tsmDeviceTest;
         private System.Windows.Forms.ToolStrip tsMenu;

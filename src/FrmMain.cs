@@ -18,7 +18,7 @@ namespace OPOSSet
 
         #endregion
 
-        #region "Initailize"
+        #region "Initialize"
         public FrmMain()
         {
             InitializeComponent();
@@ -165,7 +165,7 @@ namespace OPOSSet
 
             try
             {
-                return RegControl.GetLocalManchineSubRegKeys(Program.REG_PATH_OPOS + "\\" + DeviceClass);
+                return RegControl.GetLocalMachineSubRegKeys(Program.REG_PATH_OPOS + "\\" + DeviceClass);
             }
             catch (Exception Ex)
             {
@@ -523,7 +523,7 @@ namespace OPOSSet
         }
         #endregion
 
-        #region "Events : TreeVactiew / Listview"
+        #region "Events : TreeView / Listview"
         private void tvDeviceList_AfterSelect(System.Object sender, System.Windows.Forms.TreeViewEventArgs e)
         {
             try
@@ -627,7 +627,7 @@ namespace OPOSSet
 
                 // Each key of the returned dictionary becomes one LDN row; a null or empty result
                 // leaves the list empty.
-                Dictionary<string, string> dicLDN = RegControl.GetLocalManchineRegValues(Program.REG_PATH_OPOS + "\\" + SelectedDeviceClass, DeviceName);
+                Dictionary<string, string> dicLDN = RegControl.GetLocalMachineRegValues(Program.REG_PATH_OPOS + "\\" + SelectedDeviceClass, DeviceName);
 
                 if (dicLDN != null && dicLDN.Count > 0)
                 {
@@ -666,7 +666,7 @@ namespace OPOSSet
                 if (e.Button == MouseButtons.Right)
                 {
                     // Records which control opened the context menu. tsmDeleteDevice,
-                    // tsBtnDeviceSetting and tsmAddLDN read it to take names from the tree or from
+                    // tsmDeviceSetting and tsmAddLDN read it to take names from the tree or from
                     // the list.
                     IsSelectFromTree = true;
                     // The menu follows SelectedNode, which a right click does not change, so it
@@ -756,7 +756,7 @@ namespace OPOSSet
             }
         }
 
-        private void tsBtnDeviceSetting_Click(object sender, EventArgs e)
+        private void tsmDeviceSetting_Click(object sender, EventArgs e)
         {
             try
             {

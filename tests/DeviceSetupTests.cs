@@ -67,8 +67,8 @@ namespace OPOSSet.Tests
             Click(Main, "tsBtnAddDevice");
 
             Assert.Contains("PORT ERROR: LPT Port is not exist", Messages);
-            Assert.Equal(new[] { "rp-100" }, new ClsRegControl().GetLocalManchineSubRegKeys(Program.REG_PATH_OPOS + "\\POSPrinter"));
-            Assert.Null(new ClsRegControl().GetLocalManchineSubRegKeys(Program.REG_PATH_OPOS + "\\CashDrawer"));
+            Assert.Equal(new[] { "rp-100" }, new ClsRegControl().GetLocalMachineSubRegKeys(Program.REG_PATH_OPOS + "\\POSPrinter"));
+            Assert.Null(new ClsRegControl().GetLocalMachineSubRegKeys(Program.REG_PATH_OPOS + "\\CashDrawer"));
         }
 
         [Fact]

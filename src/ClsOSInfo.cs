@@ -53,7 +53,7 @@ namespace OPOSSet
 
         public string GetOSSystemPath()
         {
-            return System.Environment.SystemDirectory.ToString();
+            return System.Environment.SystemDirectory;
         }
 
         /// <summary>
@@ -61,7 +61,7 @@ namespace OPOSSet
         /// </summary>
         public string GetOSInfPath()
         {
-            return System.Environment.SystemDirectory.ToString().Replace("\\system32","\\inf");
+            return System.Environment.SystemDirectory.Replace("\\system32","\\inf");
         }
 
         public string GetOSPrinterDriverPath()
@@ -143,9 +143,7 @@ namespace OPOSSet
             {
                 cReg = new ClsRegControl();
 
-                string[] tReturn = cReg.GetParallelRegValues();
-
-                return tReturn;
+                return cReg.GetParallelRegValues();
             }
             catch
             {

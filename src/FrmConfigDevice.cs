@@ -308,15 +308,12 @@ namespace OPOSSet
                         break;
                     case "POSPrinter":
                         sValues = ObjRegControl.GetLocalMachineRegValue(Program.REG_PATH_OPOS + "\\" + DeviceClass + "\\" + DeviceName, "Interface") + ";";
-                        string sSERIAL_COM_No = sValues;
-                        sSERIAL_COM_No = ObjRegControl.GetLocalMachineRegValue(Program.REG_PATH_OPOS + "\\" + DeviceClass + "\\" + DeviceName, "SerialPort") + ",";
+                        string sSERIAL_COM_No = ObjRegControl.GetLocalMachineRegValue(Program.REG_PATH_OPOS + "\\" + DeviceClass + "\\" + DeviceName, "SerialPort") + ",";
                         sSERIAL_COM_No += ObjRegControl.GetLocalMachineRegValue(Program.REG_PATH_OPOS + "\\" + DeviceClass + "\\" + DeviceName, "COMInitial") + ";";
                         sValues += sSERIAL_COM_No;
-                        string sLPT_COM_No = sValues;
-                        sLPT_COM_No = ObjRegControl.GetLocalMachineRegValue(Program.REG_PATH_OPOS + "\\" + DeviceClass + "\\" + DeviceName, "ParallelPort") + ";";
+                        string sLPT_COM_No = ObjRegControl.GetLocalMachineRegValue(Program.REG_PATH_OPOS + "\\" + DeviceClass + "\\" + DeviceName, "ParallelPort") + ";";
                         sValues += sLPT_COM_No;
-                        string sEthernet_IP_NetPort = sValues;
-                        sEthernet_IP_NetPort = ObjRegControl.GetLocalMachineRegValue(Program.REG_PATH_OPOS + "\\" + DeviceClass + "\\" + DeviceName, "IP") + ",";
+                        string sEthernet_IP_NetPort = ObjRegControl.GetLocalMachineRegValue(Program.REG_PATH_OPOS + "\\" + DeviceClass + "\\" + DeviceName, "IP") + ",";
                         sEthernet_IP_NetPort += ObjRegControl.GetLocalMachineRegValue(Program.REG_PATH_OPOS + "\\" + DeviceClass + "\\" + DeviceName, "NetPort") + ";";
                         sValues += sEthernet_IP_NetPort;
                         break;

@@ -956,7 +956,6 @@ namespace OPOSSet
                 {
                     btnCheckHealth.Text = "&CheckHealth Internal";
                     DeviceCollection printers = pe.GetDevices("PosPrinter");
-                    printers = pe.GetDevices("PosPrinter");
 
                     if (printers == null)
                         return false;
@@ -1110,9 +1109,9 @@ namespace OPOSSet
                 lbl_mDeviceStatus.Text = "Opened";
                 // This copies the reader's current settings into the boxes. Each assignment that
                 // changes a box runs its handler, which writes the same value back to the reader.
-                cb_mTransmitSentinels.Checked = (Boolean)mMsr.TransmitSentinels;
-                cb_mDecodeData.Checked = (Boolean)mMsr.DecodeData;
-                cb_mParseDecodeData.Checked = (Boolean)mMsr.ParseDecodeData;
+                cb_mTransmitSentinels.Checked = mMsr.TransmitSentinels;
+                cb_mDecodeData.Checked = mMsr.DecodeData;
+                cb_mParseDecodeData.Checked = mMsr.ParseDecodeData;
             }
             catch (Exception ex)
             {

@@ -117,7 +117,7 @@ namespace OPOSSet
                             {
                                 foreach (string Device in strDevices)
                                 {
-                                    tnDevice.Nodes.Add(Device.ToString());
+                                    tnDevice.Nodes.Add(Device);
                                 }
                             }
                             tnDevice.ExpandAll();
